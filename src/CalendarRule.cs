@@ -11,11 +11,6 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using Microsoft.Xrm.Client;
-using Microsoft.Xrm.Client.Data.Services;
-using Microsoft.Xrm.Client.Messages;
-using Microsoft.Xrm.Client.Services;
-using Microsoft.Xrm.Portal.Web;
-using Microsoft.Xrm.Portal.Data;
 namespace Xrm
 {
 	/// <summary>

@@ -11,6 +11,13 @@ namespace Xrm
 {
 	public partial class SystemUser : CrmEntity
 	{
+		public SystemUser() : 
+				base(EntityLogicalName)
+		{
+		}
+		
+		public const string EntityLogicalName = "systemuser";
+		
 		/// <summary>
 		/// PassportHi and PassportLo are separate nullable ints. Either one can be null on its own.
 		/// </summary>
