@@ -27,7 +27,8 @@ namespace ConnectorHost
             var describer = new DynamicsDescriber();
             Console.WriteLine(describer.GetFriendlyName());
             Console.WriteLine("Download: {0}", describer.GetDownloadLink());
-            foreach (ConnectorConfigInfo config in describer.GetDefaultConfig())
+            var connector = new ConnectorInfo { configuration = describer.GetDefaultConfig().ToList(), run_as_user_id = Guid.NewGuid() };
+            foreach (ConnectorConfigInfo config in connector.configuration)
                 Console.WriteLine("Setting {0} ({1}): {2}", config.name, config.type, config.description);
             foreach (ConnectorDefaultMapping mapping in describer.GetDefaultMappings())
                 Console.WriteLine("Mapping {0} {1} -> {2} ({3})", mapping.EntityType, mapping.SourceField, mapping.TargetName, mapping.AttributeType);
@@ -40,7 +41,6 @@ namespace ConnectorHost
                 Console.WriteLine("Usage: ConnectorHost.exe <organization file> <user name> <password> <job name>");
                 return 2;
             }
-            var connector = new ConnectorInfo { configuration = describer.GetDefaultConfig().ToList(), run_as_user_id = Guid.NewGuid() };
             string[] names = { DynamicsDescriber.Settings.SERVER_URL, DynamicsDescriber.Settings.USER_NAME, DynamicsDescriber.Settings.PASSWORD, DynamicsDescriber.Settings.JOB_NAME };
             for (int i = 0; i < names.Length; i++)
                 connector.configuration.First(c => c.name == names[i]).value = args[i];
