@@ -26,9 +26,17 @@ namespace Microsoft.Xrm.Client
 		{
 			object value;
 			if (!Attributes.TryGetValue(attributeLogicalName, out value) || value == null) return default(T);
-			if (value is OptionSetValue) value = ((OptionSetValue)value).Value;
-			else if (value is Money) value = ((Money)value).Value;
-			return (T)value;
+			return (T)PlainValue(value);
+		}
+
+		/// <summary>
+		/// An OptionSetValue as its int, a Money as its decimal, any other value as it is.
+		/// </summary>
+		internal static object PlainValue(object value)
+		{
+			if (value is OptionSetValue) return ((OptionSetValue)value).Value;
+			if (value is Money) return ((Money)value).Value;
+			return value;
 		}
 
 		/// <summary>

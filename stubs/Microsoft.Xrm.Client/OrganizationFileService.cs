@@ -70,10 +70,8 @@ namespace Microsoft.Xrm.Client
 
 		private static object Plain(object value)
 		{
-			if (value is OptionSetValue) return ((OptionSetValue)value).Value;
-			if (value is Money) return ((Money)value).Value;
 			if (value is EntityReference) return ((EntityReference)value).Id;
-			return value;
+			return CrmEntity.PlainValue(value);
 		}
 
 		/// <summary>
